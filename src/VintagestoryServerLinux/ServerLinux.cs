@@ -11,7 +11,7 @@ namespace VintagestoryServerLinux
         static void Main(string[] args)
         {
             // Arguments pass through unchanged; the library does all parsing.
-            global::Vintagestory.Server.ServerProgram.Main(args);
+            ServerProgram.Main(args);
         }
     }
 }
